@@ -1,0 +1,9 @@
+namespace ZalviLor.Adapters
+{
+    /// <summary>
+    /// The table that IAdapter.Fill loads into and IAdapter.Update saves from.
+    /// </summary>
+    public interface ICSVDataTable
+    {
+    }
+}
