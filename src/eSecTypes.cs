@@ -3,7 +3,7 @@ using System;
 namespace ZalviLor
 {
     /// <summary>
-    /// Most members are single bits, so several kinds can be combined and tested with bitwise AND.
+    /// Each member is a single bit, so several kinds can be combined and tested with bitwise AND.
     /// Each Description attribute holds the Hebrew label shown for that kind.
     /// </summary>
     public enum eSecTypes
@@ -27,7 +27,7 @@ namespace ZalviLor
         [System.ComponentModel.Description("מטבע")]
         Currency = 1 << 9,
         [System.ComponentModel.Description("חוזה עתידי")]
-        Future = 16374,
+        Future = 1 << 14,
         [System.ComponentModel.Description("מקמ")]
         Makam = 2 << 14
     }

@@ -16,6 +16,7 @@ namespace ZalviLor.Tests
 
             Assert.Equal(eSecTypes.Option, kinds & eSecTypes.Option);
             Assert.Equal((eSecTypes)0, kinds & eSecTypes.Bond);
+            Assert.Equal((eSecTypes)0, eSecTypes.Future & eSecTypes.Bond);
             // "מניה" written as escapes, so only a wrongly saved src/eSecTypes.cs fails here.
             Assert.Equal("\u05DE\u05E0\u05D9\u05D4", typeof(eSecTypes).GetField(nameof(eSecTypes.Stock))
                 .GetCustomAttribute<DescriptionAttribute>().Description);
